@@ -5,7 +5,6 @@ using UnityEngine;
 var gameObject = new GameObject ();
 gameObject.components.Add (new AudioSource ());
 var music = new BackgroundMusic { gameObject = gameObject };
-gameObject.components.Add (music);
 foreach (var field in typeof (BackgroundMusic).GetFields ()) {
     field.SetValue (music, new AudioClip { name = field.Name });
 }
