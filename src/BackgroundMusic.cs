@@ -8,12 +8,14 @@ public class BackgroundMusic : MonoBehaviour {
     public AudioClip intro;
     public AudioClip house;
     /// <summary>
-    /// Static, so every instance's play methods drive the source set by the latest Start; before
+    /// Static, so every instance's play methods drive the source set by the first Start; before
     /// any Start runs, they throw NullReferenceException.
     /// </summary>
     private static AudioSource audioBack;
 
     void Start () {
+        if (music != null) { Destroy (gameObject); return; }
+        music = this;
         // Survives scene loads so the current track keeps playing.
         DontDestroyOnLoad (gameObject);
         audioBack = gameObject.GetComponent<AudioSource> ();

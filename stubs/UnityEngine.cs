@@ -6,10 +6,11 @@ namespace UnityEngine {
     public class Object {
         public string name { get; set; }
         public static void DontDestroyOnLoad (Object target) { }
+        public static void Destroy (Object target) { }
     }
 
     public class GameObject : Object {
-        public List<Object> components = new List<Object> ();
+        public List<Object> components = new ();
         public T GetComponent<T> () where T : Object {
             return (T) components.Find (component => component is T);
         }
@@ -21,10 +22,9 @@ namespace UnityEngine {
 
     public class AudioClip : Object { }
 
-    // The speaker: prints what it does.
     public class AudioSource : Object {
-        public bool loop { get; set; }
-        public AudioClip clip { get; set; }
+        public bool loop;
+        public AudioClip clip;
         public void Stop () {
             Console.WriteLine ("Stop");
         }
